@@ -37,7 +37,7 @@ internal partial class Module1
 	/// for every ThisCall entry below.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void bbh(SPK.SSettingType* p0);
 
@@ -47,81 +47,81 @@ internal partial class Module1
 	/// return a value already overwritten by runtime work in between.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void bbi(CyString* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe CyString* bbj(CyString* p0, CyString* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void bbk(std.dw* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe std.dw* bbl(std.dw* p0, std.dw* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void bbm(SDiffFile* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bbn(SPK.SAvailablePackage* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void bbo(SPK.SWarePriceOverride* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe void bbp(SPK.SGameShip* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe void bbq(SPK.SGameWare* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bbr(SGameExe* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe void bbs(SGameExeVersion* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void bbt(SMultiSpkFile* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void bbu(SPK.SWares* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe void bbv(SPK.SNeededLibrary* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void bbw(SPK.SGameCompat* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void bbx(SPK.SWaresText* p0);
@@ -131,13 +131,14 @@ internal partial class Module1
 	/// __ExceptionPtrCopy has to be matched by exactly one destroy, because the two calls raise and
 	/// drop a shared reference to the stored exception. Under Cdecl the caller pops the arguments.
 	/// </summary>
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void __ExceptionPtrDestroy(void* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl)]
 	internal static extern unsafe void delete(void* p0, uint p1);
 
 	/// <summary>
@@ -145,7 +146,7 @@ internal partial class Module1
 	/// own allocation, so the destination later needs its own __std_exception_destroy. Destroying
 	/// only the source is not enough.
 	/// </summary>
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void __std_exception_copy(__std_exception_data* p0, __std_exception_data* p1);
@@ -157,12 +158,12 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	internal static extern unsafe void __ExceptionPtrCopy(void* p0, void* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe void bby(Utils.WString* p0);
 
 	[SuppressUnmanagedCodeSecurity]
@@ -174,13 +175,13 @@ internal partial class Module1
 	/// be reused, and it is not released twice if this is called again.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void __std_exception_destroy(__std_exception_data* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe int bca(CPackages* p0);
 
 	/// <summary>
@@ -190,11 +191,11 @@ internal partial class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe char* bcb(std.dx* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bcc(SPK.SCommandSlot* p0);
 
@@ -203,101 +204,101 @@ internal partial class Module1
 	/// Win32 BOOL, pick up whatever sits in the upper three bytes, and could report true when the
 	/// native result was false. Keep U1 on every bool return and every bool parameter in this file.
 	/// </summary>
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bcd(CPackages* p0, int p1, mh* p2);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bce(CPackages* p0, int p1, mh* p2);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bcf(Utils.WString* p0, char* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe Utils.WString* bcg(CFileIO* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe int bch(CGameExe* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe CGameExe* bci(CPackages* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bcj(std.dx* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void bck(std.dx* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe std.dx* bcl(std.dx* p0, char* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int bcm(CGameExe* p0, Utils.WString* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bcn(CGameExe* p0, Utils.WString* p1, Utils.WString* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe Utils.WString* bco(CGameExe* p0, Utils.WString* p1, Utils.WString* p2);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bcp(CGameExe* p0, Utils.WString* p1, Utils.WString* p2);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bcq(CGameExe* p0, Utils.WString* p1, Utils.WString* p2);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bcr(CGameExe* p0, Utils.WString* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe SGameExe* bcs(CGameExe* p0, int p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe CDirIO* bct(CDirIO* p0, Utils.WString* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe void bcu(CDirIO* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -310,17 +311,17 @@ internal partial class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bcv(CDirIO* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bcw(CDirIO* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bcx(CDirIO* p0, Utils.WString* p1, Utils.WString* p2);
@@ -333,6 +334,7 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl)]
 	internal static extern unsafe void* @new(uint p0);
 
 	/// <summary>
@@ -341,103 +343,103 @@ internal partial class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	internal static extern unsafe Utils.WString* bcy(Utils.WString* p0, int p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bcz(CPackages* p0, Utils.WString* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bda(CPackages* p0, Utils.WString* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int bdb(CPackages* p0, Utils.WString* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe int bdc(CPackages* p0, Utils.WStringList* p1, Utils.WString* p2);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe Utils.WString* bdd(CPackages* p0, Utils.WString* p1, Utils.WString* p2);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bde(CPackages* p0, Utils.WString* p1, Utils.WString* p2);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bdf(CPackages* p0, Utils.WString* p1, Utils.WString* p2);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bdg(Utils.WString* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe CFileIO* bdh(CFileIO* p0, Utils.WString* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void bdi(CFileIO* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bdj(CFileIO* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe CLanguages* bdk();
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bdl(CLanguages* p0, Utils.WString* p1, int p2, int p3);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bcf(Utils.WString* p0, Utils.WString* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bcf(Utils.WString* p0, std.dx* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe Utils.WString* bdm(Utils.WString* p0, Utils.WString* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe Utils.WString* bdn(Utils.WString* p0, Utils.WString* p1, Utils.WString* p2);
 
 	/// <summary>
 	/// This bdn takes char* where the overload above takes WString*. The sbyte* overload later in
 	/// the file makes a bare null third argument ambiguous as well.
 	/// </summary>
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bdn(Utils.WString* p0, Utils.WString* p1, char* p2);
@@ -449,42 +451,42 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bdo(Utils.WString* p0, char* p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bdp(Utils.WString* p0, Utils.WString* p1, char* p2, int p3);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe Utils.WString* bdq(Utils.WString* p0, Utils.WString* p1, char* p2, int p3, int p4);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bdr(Utils.WString* p0, Utils.WString* p1, Utils.WString* p2, Utils.WString* p3);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bds(Utils.WString* p0, Utils.WString* p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe Utils.WStringList* bdt(Utils.WStringList* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void bdu(Utils.WStringList* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bdv(Utils.WStringList* p0, Utils.WString* p1);
@@ -493,65 +495,65 @@ internal partial class Module1
 	/// This bdv takes one more WString* than the overload above. Dropping an argument at a call
 	/// site quietly selects the other native function instead of failing to compile.
 	/// </summary>
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void bdv(Utils.WStringList* p0, Utils.WString* p1, Utils.WString* p2);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WStringNode* bdw(Utils.WStringList* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe Utils.WStringNode* bdx(Utils.WStringList* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe std.nb* bdy(Utils.WStringList* p0, std.nb* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe std.nb* bdz(Utils.WStringList* p0, std.nb* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WStringNode* bea(Utils.WStringList* p0, uint p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool beb(Utils.WStringList* p0, Utils.WString* p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bec(Utils.WStringList* p0, Utils.WString* p1, Utils.WString* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bed(Utils.WStringList* p0, Utils.WString* p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe uint bee(Utils.WStringList* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe ff* bef(CPackages* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void beg(CPackages* p0, Utils.WString* p1, Utils.WString* p2);
 
@@ -561,74 +563,74 @@ internal partial class Module1
 	/// units.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* beh(Utils.WString* p0, Utils.WString* p1, [MarshalAs(UnmanagedType.U2)] char p2);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bei(CBaseFile* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe CBaseFile* bej(CPackages* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe CBaseFile* bek(CPackages* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bel(SPK.SWareEntry* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bem(CPackages* p0, Utils.WString* p1, uint* p2);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void ben(CPackages* p0, int p1, int p2);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe void beo(CPackages* p0, int p1, int p2);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe void bep(CPackages* p0, int p1, int p2);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void beq(CPackages* p0, int p1, int p2);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void ber(CPackages* p0, Utils.WString* p1, int p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe void bes(CPackages* p0, Utils.WString* p1, int p2);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bet(CPackages* p0, int p1, nr* p2);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int beu(CPackages* p0, int p1);
 
@@ -639,49 +641,49 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bev(CPackages* p0, int p1, int* p2);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe int bew(CPackages* p0, int p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bex(CPackages* p0, int p1, int* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int bey(CPackages* p0, Utils.WString* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bez(CPackages* p0, Utils.WString* p1, int* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bfa(CPackages* p0, int p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bfb(CPackages* p0, int p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void bfc(CPackages* p0, Utils.WString* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe CBaseFile* bfd(CPackages* p0, C_File* p1);
 
@@ -690,21 +692,21 @@ internal partial class Module1
 	/// exactly. A wider value would move p2 and p3 to the wrong stack slots under ThisCall.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe C_File* bfe(CPackages* p0, _FILETYPE_ p1, Utils.WString* p2, Utils.WString* p3);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int bff(CPackages* p0, int p1, Utils.WString* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bfg(Utils.WString* p0, int p1, int p2);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bfh(Utils.WString* p0);
@@ -713,141 +715,141 @@ internal partial class Module1
 	/// The overload that takes sbyte* passes 8-bit characters, unlike the char* overload above. The
 	/// bytes are handed over as they are, with no conversion to UTF-16.
 	/// </summary>
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bdn(Utils.WString* p0, Utils.WString* p1, sbyte* p2);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe Utils.WString* bfi(SPK.Package.CCorePackage* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bfj(SPK.Package.CCorePackage* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int bfk(CBaseFile* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WStringList* bfl(CPackages* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe CBaseFile* bfm(CPackages* p0, int p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe C_File* bfn(CBaseFile* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe C_File* bfo(CBaseFile* p0, C_File* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bfp(CBaseFile* p0, int p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe CBaseFile* bfq(CPackages* p0, Utils.WString* p1, Utils.WString* p2);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe void bfr(CPackages* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bfs(C_File* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bft(C_File* p0, Utils.WString* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bfu(Utils.WStringList* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bfv(Utils.WString* p0, int p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe void bfw(C_File* p0, Utils.WString* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bfx(SPK.Package.CCorePackage* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bfy(SPK.Package.CCorePackage* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bfz(SPK.Package.CCorePackage* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int bga(SPK.Package.CCorePackage* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int bgb(SPK.Package.CCorePackage* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int bgc(SPK.Package.CCorePackage* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int bgd(SPK.Package.CCorePackage* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe C_File* bge(CBaseFile* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bgf(CBaseFile* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int bgg(CBaseFile* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe fb* bgh(CPackages* p0);
@@ -856,18 +858,18 @@ internal partial class Module1
 	/// This bfi takes an extra int, which the overload without it does not have. The two bind to
 	/// different native functions.
 	/// </summary>
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bfi(SPK.Package.CCorePackage* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe Utils.WString* bgi(SPK.Package.CCorePackage* p0, Utils.WString* p1, int p2, [MarshalAs(UnmanagedType.U1)] bool p3, [MarshalAs(UnmanagedType.U1)] bool p4);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bgj(CPackages* p0, CBaseFile* p1);
 
@@ -875,29 +877,29 @@ internal partial class Module1
 	/// This bfq takes a CBaseFile* where the overload above takes two WString* values, so the
 	/// argument types decide which native function runs.
 	/// </summary>
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe CBaseFile* bfq(CPackages* p0, CBaseFile* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe int bgk(CPackages* p0, fb* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bgl(CPackages* p0, Utils.WString* p1, CBaseFile* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bgm(CPackages* p0, Utils.WString* p1, CBaseFile* p2);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe Utils.WString* bgn(C_File* p0, Utils.WString* p1);
 
 	/// <summary>
@@ -905,199 +907,199 @@ internal partial class Module1
 	/// to stay pinned or on the stack for the whole call.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bgo(C_File* p0, byte* p1, int p2);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bgp(C_File* p0, CProgressInfo* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int bgq(Utils.WString* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bgr(Utils.WString* p0, Utils.WString* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bgs(CSpkFile* p0, Utils.WString* p1, int p2);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe char* bgt(Utils.WString* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bgu(Utils.WString* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bgv(C_File* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bgw(C_File* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bgx(SPK.Package.CCorePackage* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bgy(SPK.Package.CCorePackage* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bgz(SPK.Package.CCorePackage* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bha(SPK.Package.CCorePackage* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe Utils.WString* bhb(SPK.Package.CCorePackage* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe uint bhc(SPK.Package.CCorePackage* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bhd(SPK.Package.CCorePackage* p0, Utils.WString* p1, uint p2);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe int bhe(CBaseFile* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bhf(CBaseFile* p0, Utils.WString* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe CBaseFile* bhg(CBaseFile* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void bhh(CBaseFile* p0, int p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void bhi(CBaseFile* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bhj(CSpkFile* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WStringList* bhk(CPackages* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int bhl(CPackages* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int bhm(CPackages* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int bhn(CPackages* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe CBaseFile* bho(CPackages* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe CBaseFile* bhp(CPackages* p0, CBaseFile* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe void bhq(CPackages* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe void bhr(CPackages* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bhs(CPackages* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe int bht(CPackages* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bhu(CPackages* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bhv(CPackages* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe CBaseFile* bhw(CPackages* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int bhx(CPackages* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe fb* bhy(CPackages* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe fb* bhz(CPackages* p0);
 
@@ -1105,7 +1107,7 @@ internal partial class Module1
 	/// This never returns. It reports an invalid parameter to the runtime and then ends the
 	/// process, so no code placed after a call to it runs.
 	/// </summary>
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void _invalid_parameter_noinfo_noreturn();
@@ -1115,7 +1117,7 @@ internal partial class Module1
 	/// when the values look equal. For example, 4.1f widens to 4.0999999046325684, so
 	/// GetLibraryVersion() == 4.1 is false. Compare against a float literal or allow a tolerance.
 	/// </summary>
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern float GetLibraryVersion();
@@ -1128,32 +1130,32 @@ internal partial class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.StdCall, EntryPoint = "")]
+	[DllImport("SHELL32.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	internal static extern unsafe uint SHGetFileInfoW(char* p0, uint p1, _SHFILEINFOW* p2, uint p3, uint p4);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bib(Utils.WString* p0, int p1, Utils.WString* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bic(CBaseFile* p0, Utils.WString* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bid(CBaseFile* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bie(CBaseFile* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1164,7 +1166,7 @@ internal partial class Module1
 	/// here too.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe uint big(CBaseFile* p0, _FILETYPE_ p1);
 
@@ -1175,47 +1177,47 @@ internal partial class Module1
 	/// without unbalancing the stack.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bih(Utils.WString* p0, long p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe CPackages* bii(CPackages* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bij(CPackages* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bik(CPackages* p0, Utils.WString* p1, CProgressInfo* p2);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bil(CPackages* p0, Utils.WString* p1, Utils.WString* p2, Utils.WString* p3, Utils.WString* p4);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bim(CPackages* p0, Utils.WString* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe CBaseFile* bin(CPackages* p0, Utils.WString* p1, int* p2, CProgressInfo* p3, int p4, int p5);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void bio(CPackages* p0, CBaseFile* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1227,12 +1229,12 @@ internal partial class Module1
 	/// bools keeps the same size and fails silently.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int biq(CPackages* p0, CBaseFile* p1, [MarshalAs(UnmanagedType.U1)] bool p2, [MarshalAs(UnmanagedType.U1)] bool p3, int p4);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int bir(CPackages* p0, Utils.WStringList* p1, CProgressInfo* p2, fb* p3, fb* p4);
 
@@ -1241,7 +1243,7 @@ internal partial class Module1
 	/// compiles and runs. The order has to follow the native declaration.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bis(CPackages* p0, CBaseFile* p1, fb* p2, fb* p3, [MarshalAs(UnmanagedType.U1)] bool p4, [MarshalAs(UnmanagedType.U1)] bool p5);
@@ -1251,49 +1253,49 @@ internal partial class Module1
 	/// has to follow the native declaration.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int bit(CPackages* p0, CBaseFile* p1, Utils.WStringList* p2, [MarshalAs(UnmanagedType.U1)] bool p3, [MarshalAs(UnmanagedType.U1)] bool p4);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe uint biu(CPackages* p0, CBaseFile* p1, std.pj* p2, [MarshalAs(UnmanagedType.U1)] bool p3, [MarshalAs(UnmanagedType.U1)] bool p4);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int biv(CPackages* p0, Utils.WString* p1, fb* p2, int* p3, CProgressInfo* p4);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe uint biw(CPackages* p0, Utils.WString* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe uint bix(CPackages* p0, Utils.WString* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool biy(CPackages* p0, CBaseFile* p1, Utils.WStringList* p2, CProgressInfo* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool biz(CPackages* p0, Utils.WStringList* p1, CProgressInfo* p2, fb* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe bool bja(CPackages* p0, Utils.WStringList* p1, CProgressInfo* p2, fb* p3);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1301,125 +1303,125 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bjc(CPackages* p0, CBaseFile* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bjd(CPackages* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bje(CPackages* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bjf(CPackages* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bjg(CPackages* p0, Utils.WStringList* p1, CProgressInfo* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe bool bjh(CPackages* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe CBaseFile* bji(CPackages* p0, Utils.WString* p1, Utils.WString* p2);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe void bjj(CPackages* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe Utils.WString* bjk(CPackages* p0, Utils.WString* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bjl(CPackages* p0, Utils.WString* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bjm(CPackages* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int bjn(CPackages* p0, Utils.WStringList* p1, CProgressInfo* p2);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void bjo(CPackages* p0, Utils.WStringList* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bjp(CPackages* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int bjq(CPackages* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe int bjr(CPackages* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void bjs(CPackages* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe void bjt(CPackages* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bju(CPackages* p0, Utils.WStringList* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe CBaseFile* bjv(CPackages* p0, Utils.WString* p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe uint bjw(CPackages* p0, Utils.WStringList* p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bjx(CPackages* p0, CBaseFile* p1, CBaseFile* p2, Utils.WStringList* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe int bjy(CPackages* p0, CBaseFile* p1, Utils.WStringList* p2, fb* p3);
 
 	/// <summary>
@@ -1427,7 +1429,7 @@ internal partial class Module1
 	/// the native function.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bdd(CPackages* p0, Utils.WString* p1);
 
@@ -1437,82 +1439,82 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe Utils.WString* bde(CPackages* p0, Utils.WString* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bjz(CPackages* p0, Utils.WStringList* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bka(CPackages* p0, Utils.WString* p1, CBaseFile* p2);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe Utils.WString* bkb(CPackages* p0, Utils.WString* p1, CBaseFile* p2);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bkc(CPackages* p0, Utils.WString* p1, CBaseFile* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bkd(CPackages* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bke(CPackages* p0, Utils.WString* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bkf(CPackages* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bkg(CPackages* p0, int p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe SPK.SAvailablePackage* bkh(CPackages* p0, Utils.WString* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int bki(CPackages* p0, Utils.WStringList* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe CBaseFile* bkj(CPackages* p0, Utils.WString* p1, CBaseFile* p2);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bkk(CFileIO* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe Utils.WString* bkl(C_File* p0, Utils.WString* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bkm(C_File* p0, Utils.WString* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void bkn();
@@ -1525,7 +1527,7 @@ internal partial class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe Utils.WString* bcf(Utils.WString* p0);
 
 	/// <summary>
@@ -1535,15 +1537,15 @@ internal partial class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	internal static extern unsafe Utils.WString* bko(Utils.WString* p0, float p1, int p2);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int bkp(Utils.WString* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe float bkq(Utils.WString* p0);
@@ -1554,10 +1556,10 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe Utils.WString* bdm(Utils.WString* p0, char* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bkr(Utils.WString* p0, Utils.WString* p1);
@@ -1568,17 +1570,17 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe Utils.WString* bkr(Utils.WString* p0, char* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bks(Utils.WString* p0, char* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe bool bkt(Utils.WString* p0, char* p1);
@@ -1588,17 +1590,17 @@ internal partial class Module1
 	/// ambiguous.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bdo(Utils.WString* p0, Utils.WString* p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int bku(Utils.WString* p0, char* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe uint bkv(Utils.WString* p0, char* p1, std.pg* p2);
@@ -1609,17 +1611,17 @@ internal partial class Module1
 	/// compile. Cast null to the intended pointer type so the right native function is chosen.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bkv(Utils.WString* p0, char* p1, int* p2);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bkw(Utils.WString* p0, Utils.WString* p1, char* p2, int p3);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int bkx(Utils.WString* p0, Utils.WString* p1, int p2);
 
@@ -1629,166 +1631,166 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe Utils.WString* bky(Utils.WString* p0, [MarshalAs(UnmanagedType.U2)] char p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bkz(Utils.WString* p0, Utils.WString* p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int bla(Utils.WString* p0, Utils.WString* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* blb(Utils.WString* p0, Utils.WString* p1, int p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* blc(Utils.WString* p0, Utils.WString* p1, int p2, int p3);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bld(Utils.WString* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* ble(Utils.WString* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe Utils.WString* blf(Utils.WString* p0, Utils.WString* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void blg(Utils.WStringList* p0, Utils.WString* p1, Utils.WString* p2);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void blh(Utils.WStringList* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* bli(Utils.WStringList* p0, Utils.WString* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool blj(Utils.WStringList* p0, Utils.WString* p1, Utils.WString* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void blk(Utils.WStringList* p0, uint p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bll(Utils.WStringList* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WStringNode* blm(Utils.WStringList* p0, uint p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bln(CBaseFile* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void blo(CBaseFile* p0, C_File* p1, Utils.WString* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Utils.WString* blp();
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe void blq(CBaseFile* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool blr(CBaseFile* p0, C_File* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bls(Utils.WString* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void blt(C_File* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void blu(C_File* p0, Utils.WString* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* blv(Utils.WString* p0, int p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void blw(CPackages* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe CBaseFile* blx(CPackages* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe CLog* bly();
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void blz(CFileLog* p0, Utils.WString* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int bma(CPackages* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe void bmb(CPackages* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe uint bmc(std.dx* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe std.dx* bmd(std.dx* p0, uint p1, uint p2);
@@ -1799,7 +1801,7 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	internal static extern int __CxxQueryExceptionSize();
 
 	/// <summary>
@@ -1808,17 +1810,17 @@ internal partial class Module1
 	/// handler has finished with it. StdCall matches the Win32 declaration of this runtime
 	/// function.
 	/// </summary>
-	[DllImport("", CallingConvention = CallingConvention.StdCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bme(CLog* p0, int p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bmf(CLog* p0, int p1);
@@ -1828,7 +1830,7 @@ internal partial class Module1
 	/// the object is still owned by the outer handler and must not be destroyed here.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int __CxxDetectRethrow(void* p0);
 
@@ -1837,7 +1839,7 @@ internal partial class Module1
 	/// tells the runtime whether to destroy the exception object or leave it for a rethrow.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void __CxxUnregisterExceptionObject(void* p0, int p1);
 
@@ -1846,7 +1848,7 @@ internal partial class Module1
 	/// filter meanings: execute the handler, continue the search, or resume.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
 
@@ -1856,7 +1858,7 @@ internal partial class Module1
 	/// for a reference cast, which raises a native exception instead. A null p0 yields null.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void* __RTDynamicCast(void* p0, int p1, void* p2, void* p3, int p4);
 
@@ -1865,18 +1867,18 @@ internal partial class Module1
 	/// byte buffer and pinned before its address is passed.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bmg(sbyte* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void bmh(sbyte* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe Utils.WString* bmi(CPackages* p0, Utils.WString* p1, Utils.WString* p2);
 
 	/// <summary>
@@ -1886,47 +1888,47 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	internal static extern unsafe int __CxxRegisterExceptionObject(void* p0, void* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe uint bmj(CFileIO* p0, std.pg* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern unsafe bool bmk(CFileIO* p0, std.pg* p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bml(CFileIO* p0);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void bmm(CLanguages* p0, int p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	internal static extern unsafe char* bmn(Utils.WString* p0, int p1);
 
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bmo(Utils.WString* p0, Utils.WString* p1, int p2);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bmp(Utils.WString* p0, int p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe Utils.WString* bmq(Utils.WString* p0, char* p1, Utils.WString* p2);
 
@@ -1936,7 +1938,7 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	internal static extern unsafe int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
 
 	/// <summary>
@@ -1944,7 +1946,7 @@ internal partial class Module1
 	/// an exception on another thread, and the slot is filled only while an exception is being
 	/// handled.
 	/// </summary>
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void** __current_exception_context();
@@ -1953,7 +1955,7 @@ internal partial class Module1
 	/// This does not return. It ends the process without unwinding managed frames, so finally
 	/// blocks on the current stack do not run.
 	/// </summary>
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void terminate();
@@ -1962,7 +1964,7 @@ internal partial class Module1
 	/// As with the context slot above, this is per-thread and is set only during exception
 	/// handling.
 	/// </summary>
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void** __current_exception();
@@ -1980,7 +1982,7 @@ internal partial class Module1
 	/// the process keeps running. Native state that depends on those handlers is gone once this
 	/// returns.
 	/// </summary>
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void _cexit();
@@ -1991,7 +1993,7 @@ internal partial class Module1
 	/// the window stops repainting and stops answering input until the call ends.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", CallingConvention = CallingConvention.StdCall, EntryPoint = "", SetLastError = true)]
+	[DllImport("KERNEL32.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void Sleep(uint p0);
 
@@ -2000,7 +2002,7 @@ internal partial class Module1
 	/// so buffered native output can be lost.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("spk", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void abort();
 
@@ -2050,7 +2052,7 @@ internal partial class Module1
 	/// block.
 	/// </summary>
 	[FixedAddressValueType]
-	internal static unsafe delegate*<void>* __onexitend_app_domain;
+	internal static unsafe void** __onexitend_app_domain;
 
 	/// <summary>
 	/// Pinned like the other fields. The void* has no element type, so any code that dereferences
@@ -2070,5 +2072,5 @@ internal partial class Module1
 	/// be at or after the beginning.
 	/// </summary>
 	[FixedAddressValueType]
-	internal static unsafe delegate*<void>* __onexitbegin_app_domain;
+	internal static unsafe void** __onexitbegin_app_domain;
 }

@@ -1,0 +1,121 @@
+using System;
+using System.Globalization;
+
+internal partial class Module1
+{
+	/// <summary>
+	/// The version with two decimals, such as "1.90", and " Beta N" after it for a beta above 0.
+	/// </summary>
+	internal static string ayz(float version, int beta)
+	{
+		string text = version.ToString("0.00", CultureInfo.InvariantCulture);
+		if (beta > 0)
+		{
+			text = text + " Beta " + beta.ToString(CultureInfo.InvariantCulture);
+		}
+		return text;
+	}
+
+	internal static void axo()
+	{
+		throw new InvalidOperationException("vector too long");
+	}
+
+	internal static void axy()
+	{
+		throw new IndexOutOfRangeException("invalid vector subscript");
+	}
+
+	/// <summary>
+	/// Appends a copy of _Val. When the storage is full, a larger block is taken, _Val and then
+	/// the old elements are copied into it, and the old elements and block are released.
+	/// </summary>
+	internal unsafe static void axu(std.pg* b, Utils.WString* _Val)
+	{
+		uint size = Size(b);
+		if (*(int*)((nint)b + 4) != *(int*)((nint)b + 8))
+		{
+			CopyConstruct(Index(b, size), _Val);
+			*(int*)((nint)b + 4) = *(int*)((nint)b + 4) + 28;
+			return;
+		}
+		if (size == MaxSize(b))
+		{
+			axo();
+		}
+		uint capacity = CalculateGrowth(b, size + 1);
+		int ptr = (int)Allocate(GetAlloc(b), capacity);
+		CopyConstruct((Utils.WString*)(ptr + (int)size * 28), _Val);
+		for (uint i = 0; i < size; i++)
+		{
+			CopyConstruct((Utils.WString*)(ptr + (int)i * 28), Index(b, i));
+		}
+		awi(b);
+		*(int*)b = ptr;
+		*(int*)((nint)b + 4) = ptr + (int)(size + 1) * 28;
+		*(int*)((nint)b + 8) = ptr + (int)capacity * 28;
+	}
+
+	/// <summary>
+	/// Destroys every element, frees the storage and leaves the vector empty.
+	/// </summary>
+	internal unsafe static void awi(std.pg* b)
+	{
+		int num = *(int*)b;
+		if (num != 0)
+		{
+			uint size = Size(b);
+			for (uint i = 0; i < size; i++)
+			{
+				bby(Index(b, i));
+			}
+			Deallocate((void*)num, Capacity(b) * 28);
+		}
+		Construct(b);
+	}
+
+	internal unsafe static void awn(std.pj* b)
+	{
+		int num = *(int*)b;
+		if (num != 0)
+		{
+			Deallocate((void*)num, (uint)(*(int*)((nint)b + 8) - num));
+		}
+		Construct(b);
+	}
+
+	/// <summary>
+	/// Runs the destructor on each of the count elements, last first.
+	/// </summary>
+	internal unsafe static void __ehvec_dtor(void* ptr, uint size, uint count, delegate*<void*, void> destructor)
+	{
+		byte* ptr2 = (byte*)ptr + size * count;
+		while (count-- != 0)
+		{
+			ptr2 -= size;
+			destructor(ptr2);
+		}
+	}
+
+	/// <summary>
+	/// Copies a WString by constructing the destination from the source's text.
+	/// </summary>
+	private unsafe static void CopyConstruct(Utils.WString* _Dest, Utils.WString* _Src)
+	{
+		bcf(_Dest, bcb((std.dx*)((nint)_Src + 4)));
+	}
+
+	/// <summary>
+	/// Frees a block the way Allocate laid it out: a block of 4096 bytes or more came from
+	/// AllocateAligned, whose raw pointer is stored 4 bytes below the block.
+	/// </summary>
+	private unsafe static void Deallocate(void* ptr, uint _Bytes)
+	{
+		if (_Bytes >= 4096)
+		{
+			ptr = (void*)(nint)(*(int*)((nint)ptr - 4));
+			_Bytes += 35;
+		}
+		delete(ptr, _Bytes);
+	}
+}

@@ -44,8 +44,9 @@ public class WebTests : IDisposable
 			while (true)
 			{
 				HttpListenerContext context = listener.GetContext();
-				byte[] body = Encoding.UTF8.GetBytes(context.Request.Url.AbsolutePath == "/file" ? "the page's text" : "");
-				context.Response.StatusCode = context.Request.Url.AbsolutePath == "/missing" ? 404 : context.Request.Url.AbsolutePath == "/timeout" ? 408 : 200;
+				string path = context.Request.Url.AbsolutePath;
+				byte[] body = Encoding.UTF8.GetBytes(path == "/file" ? "the page's text" : "");
+				context.Response.StatusCode = path == "/missing" ? 404 : path == "/timeout" ? 408 : 200;
 				context.Response.ContentLength64 = body.Length;
 				context.Response.OutputStream.Write(body, 0, body.Length);
 				context.Response.Close();

@@ -403,6 +403,7 @@ internal partial class Module1
 				if (errorResponse != null)
 				{
 					System.Net.HttpStatusCode statusCode = errorResponse.StatusCode;
+					errorResponse.Close();
 					if (statusCode == System.Net.HttpStatusCode.NotFound)
 					{
 						result = 2;
@@ -433,9 +434,9 @@ internal partial class Module1
 		string text = null;
 		try
 		{
-			System.Net.WebClient webClient = new System.Net.WebClient();
+			using System.Net.WebClient webClient = new System.Net.WebClient();
 			webClient.Headers.Add("user-agent", "Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.2; .NET CLR 1.0.3705;)");
-			System.IO.StreamReader streamReader = new System.IO.StreamReader(webClient.OpenRead(url));
+			using System.IO.StreamReader streamReader = new System.IO.StreamReader(webClient.OpenRead(url));
 			text = streamReader.ReadToEnd();
 			streamReader.Close();
 		}
@@ -1132,9 +1133,8 @@ internal partial class Module1
 	{
 		if (File.Exists(filename))
 		{
-			// Extension includes the leading dot, so these comparisons against "bmp" and "ico"
-			// never match and every existing file is loaded through Bitmap.
-			if (!(new FileInfo(filename).Extension == "bmp") && !(new FileInfo(filename).Extension == "BMP") && !(new FileInfo(filename).Extension == "ico") && !(new FileInfo(filename).Extension == "ICO"))
+			// Bitmap and icon files are loaded through Image.FromFile, every other file through Bitmap.
+			if (!(new FileInfo(filename).Extension == ".bmp") && !(new FileInfo(filename).Extension == ".BMP") && !(new FileInfo(filename).Extension == ".ico") && !(new FileInfo(filename).Extension == ".ICO"))
 			{
 				Bitmap bitmap = new Bitmap(filename);
 				if (bitmap != null)

@@ -1248,11 +1248,11 @@ internal partial class Module1
 		int result;
 		// Initialization is needed when one startup check passes and its flag is not yet set, or
 		// when the second check passes, its flag is clear and native startup has not begun.
-		if (azm() && !ajr)
+		if (HasPerProcessInitializers() && !perProcessInitialized)
 		{
 			result = 1;
 		}
-		else if (azn() && !ajy && (int)__scrt_current_native_startup_state == 0)
+		else if (HasNativeInitializers() && !nativeInitialized && __scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized)
 		{
 			result = 1;
 		}
@@ -1266,42 +1266,42 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool IsDomainInitialized()
 	{
-		return ajp;
+		return domainInitialized;
 	}
 
 	internal static void ResetModuleFlag()
 	{
-		ajt = 0;
+		currentDomainInitialized = 0;
 	}
 
 	internal static void ResetExitFlag()
 	{
-		ajn = 0;
+		currentDomainUninitialized = 0;
 	}
 
 	internal static void ResetNativeFlag()
 	{
-		ajw = false;
+		nativeFlag = false;
 	}
 
 	internal static void ResetNativeProgress()
 	{
-		ajx = c.Progress.NotStarted;
+		nativeProgress = c.Progress.NotStarted;
 	}
 
 	internal static void ResetProcessProgress()
 	{
-		aju = c.Progress.NotStarted;
+		processProgress = c.Progress.NotStarted;
 	}
 
 	internal static void ResetAppDomainProgress()
 	{
-		ajl = c.Progress.NotStarted;
+		appDomainProgress = c.Progress.NotStarted;
 	}
 
 	internal static void ResetVtablesProgress()
 	{
-		ajo = c.Progress.NotStarted;
+		vtablesProgress = c.Progress.NotStarted;
 	}
 
 	[SecuritySafeCritical]
@@ -1309,15 +1309,15 @@ internal partial class Module1
 	{
 		// The message is set before the call so that a load failure during this step reports this
 		// stage.
-		bao((ss*)b, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-		azq();
+		SetErrorMessage((StringRoot*)b, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+		InitializeInDefaultDomain();
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
 	internal unsafe static void InitializeUninitializer(c.LanguageSupport* b)
 	{
-		bao((ss*)b, "The C++ module failed to load during registration for the unload events.\n");
+		SetErrorMessage((StringRoot*)b, "The C++ module failed to load during registration for the unload events.\n");
 		RegisterModuleUninitializer(DomainUnload);
 	}
 
@@ -1334,14 +1334,14 @@ internal partial class Module1
 		// native initialization happened here, and the startup state is then returned to
 		// uninitialized.
 		_exit_callback();
-		ajr = false;
-		if (ajv)
+		perProcessInitialized = false;
+		if (nativeInitializedByModule)
 		{
 			_cexit();
 			__scrt_current_native_startup_state = __scrt_native_startup_state.uninitialized;
-			ajv = false;
+			nativeInitializedByModule = false;
 		}
-		ajy = false;
+		nativeInitialized = false;
 		return 0;
 	}
 
@@ -1351,16 +1351,16 @@ internal partial class Module1
 	internal static void DomainUnload(object A_0, EventArgs A_1)
 	{
 		// Interlocked.Exchange lets only the first unload through even when it is raised more than
-		// once. bah runs only when the decremented counter reaches zero.
-		if (ajt != 0 && Interlocked.Exchange(ref ajn, 1) == 0)
+		// once. UninitializeInDefaultDomain runs only when the decremented counter reaches zero.
+		if (currentDomainInitialized != 0 && Interlocked.Exchange(ref currentDomainUninitialized, 1) == 0)
 		{
 			// The decrement result is captured before AppExit runs, so the zero check reflects the
 			// count at unload time.
-			bool flag = Interlocked.Decrement(ref ajs) == 0;
+			bool flag = Interlocked.Decrement(ref domainCount) == 0;
 			AppExit();
 			if (flag)
 			{
-				bah();
+				UninitializeInDefaultDomain();
 			}
 		}
 	}

@@ -2021,29 +2021,29 @@ internal partial class Module1
 	/// call. The same holds for every field below.
 	/// </summary>
 	[FixedAddressValueType]
-	internal static c.Progress ajl;
+	internal static c.Progress appDomainProgress;
 
 	[FixedAddressValueType]
-	internal static int ajn;
+	internal static int currentDomainUninitialized;
 
 	[FixedAddressValueType]
-	internal static c.Progress ajo;
+	internal static c.Progress vtablesProgress;
 
 	[FixedAddressValueType]
-	internal static int ajt;
+	internal static int currentDomainInitialized;
 
 	[FixedAddressValueType]
-	internal static c.Progress aju;
+	internal static c.Progress processProgress;
 
 	/// <summary>
 	/// The bool is pinned at a fixed address like the other fields. Native code that reads it
 	/// through a pointer sees one byte.
 	/// </summary>
 	[FixedAddressValueType]
-	internal static bool ajw;
+	internal static bool nativeFlag;
 
 	[FixedAddressValueType]
-	internal static c.Progress ajx;
+	internal static c.Progress nativeProgress;
 
 	/// <summary>
 	/// This field holds a pointer to a run of function pointers that take no arguments and return

@@ -53,14 +53,14 @@ namespace c
 
 	internal struct LanguageSupport
 	{
-		internal ss _errorMessage;
+		internal StringRoot _errorMessage;
 	}
 }
 
 /// <summary>
 /// A root for a managed string inside a native structure: the GCHandle of the string.
 /// </summary>
-internal struct ss
+internal struct StringRoot
 {
 	internal IntPtr handle;
 }
@@ -74,15 +74,15 @@ internal enum __scrt_native_startup_state
 
 internal partial class Module1
 {
-	internal static bool ajp;
+	internal static bool domainInitialized;
 
-	internal static bool ajr;
+	internal static bool perProcessInitialized;
 
-	internal static int ajs;
+	internal static int domainCount;
 
-	internal static bool ajv;
+	internal static bool nativeInitializedByModule;
 
-	internal static bool ajy;
+	internal static bool nativeInitialized;
 
 	/// <summary>
 	/// No DllMain has run under Mono, so the reason starts as "no reason" and managed code is safe.
@@ -128,12 +128,12 @@ internal partial class Module1
 				ThrowModuleLoadException((string)GCHandle.FromIntPtr(b->_errorMessage.handle).Target, innerException);
 			}
 		}
-		ajp = true;
-		ajt = 1;
-		Interlocked.Increment(ref ajs);
+		domainInitialized = true;
+		currentDomainInitialized = 1;
+		Interlocked.Increment(ref domainCount);
 	}
 
-	internal unsafe static void bao(ss* b, string message)
+	internal unsafe static void SetErrorMessage(StringRoot* b, string message)
 	{
 		if (b->handle == IntPtr.Zero)
 		{
@@ -149,24 +149,24 @@ internal partial class Module1
 	/// <summary>
 	/// Mono has one domain, so the default domain's callback runs here.
 	/// </summary>
-	internal unsafe static void azq()
+	internal unsafe static void InitializeInDefaultDomain()
 	{
 		DefaultDomainCallback(null);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool azm()
+	internal unsafe static bool HasPerProcessInitializers()
 	{
 		return __xc_mp_z > __xc_mp_a;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool azn()
+	internal unsafe static bool HasNativeInitializers()
 	{
 		return __xi_z > __xi_a;
 	}
 
-	internal unsafe static void bah()
+	internal unsafe static void UninitializeInDefaultDomain()
 	{
 		UninitializeDefaultDomain(null);
 	}

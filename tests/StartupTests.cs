@@ -32,8 +32,8 @@ public unsafe class StartupTests
 	public void TheModuleStartedByItself()
 	{
 		Assert.True(Module1.IsDomainInitialized());
-		Assert.Equal(1, Module1.ajt);
-		Assert.Equal(1, Module1.ajs);
+		Assert.Equal(1, Module1.currentDomainInitialized);
+		Assert.Equal(1, Module1.domainCount);
 		Assert.Equal("The C++ module failed to load during registration for the unload events.\n", GCHandle.FromIntPtr(Module1.moduleLanguageSupport._errorMessage.handle).Target);
 	}
 
@@ -47,7 +47,7 @@ public unsafe class StartupTests
 			Module1.__xc_mp_a = table;
 			Module1.__xc_mp_z = table + 1;
 			Assert.True(Module1.NeedsInitialization());
-			Module1.ajr = true;
+			Module1.perProcessInitialized = true;
 			Assert.False(Module1.NeedsInitialization());
 			Module1.__xi_a = table;
 			Module1.__xi_z = table + 1;
@@ -58,7 +58,7 @@ public unsafe class StartupTests
 		finally
 		{
 			Module1.__xc_mp_a = Module1.__xc_mp_z = Module1.__xi_a = Module1.__xi_z = null;
-			Module1.ajr = false;
+			Module1.perProcessInitialized = false;
 			Module1.__scrt_current_native_startup_state = __scrt_native_startup_state.uninitialized;
 			Marshal.FreeHGlobal((IntPtr)table);
 		}
@@ -71,23 +71,23 @@ public unsafe class StartupTests
 		calls.Clear();
 		try
 		{
-			Module1.ajs = 2;
-			Module1.ajr = Module1.ajv = Module1.ajy = true;
+			Module1.domainCount = 2;
+			Module1.perProcessInitialized = Module1.nativeInitializedByModule = Module1.nativeInitialized = true;
 			Module1.__scrt_current_native_startup_state = __scrt_native_startup_state.initialized;
 			Module1.__onexitbegin_app_domain = list;
 			Module1.__onexitend_app_domain = list + 2;
 			Module1.DomainUnload(null, EventArgs.Empty);
 			Assert.Equal(new[] { 2, 1 }, calls);
 			Assert.True(Module1.__onexitbegin_app_domain == null);
-			Assert.True(Module1.ajr && Module1.ajv && Module1.ajy);
+			Assert.True(Module1.perProcessInitialized && Module1.nativeInitializedByModule && Module1.nativeInitialized);
 
 			Module1.ResetExitFlag();
 			Module1.__onexitbegin_app_domain = list;
 			Module1.__onexitend_app_domain = list + 2;
 			Module1.DomainUnload(null, EventArgs.Empty);
 			Assert.Equal(new[] { 2, 1, 2, 1 }, calls);
-			Assert.Equal(0, Module1.ajs);
-			Assert.False(Module1.ajr || Module1.ajv || Module1.ajy);
+			Assert.Equal(0, Module1.domainCount);
+			Assert.False(Module1.perProcessInitialized || Module1.nativeInitializedByModule || Module1.nativeInitialized);
 			Assert.Equal(__scrt_native_startup_state.uninitialized, Module1.__scrt_current_native_startup_state);
 
 			Module1.__onexitbegin_app_domain = list;
@@ -98,8 +98,8 @@ public unsafe class StartupTests
 		finally
 		{
 			Module1.ResetExitFlag();
-			Module1.ajs = 1;
-			Module1.ajr = Module1.ajv = Module1.ajy = false;
+			Module1.domainCount = 1;
+			Module1.perProcessInitialized = Module1.nativeInitializedByModule = Module1.nativeInitialized = false;
 			Module1.__scrt_current_native_startup_state = __scrt_native_startup_state.uninitialized;
 			Module1.__onexitbegin_app_domain = Module1.__onexitend_app_domain = null;
 			Marshal.FreeHGlobal((IntPtr)list);
@@ -113,19 +113,19 @@ public unsafe class StartupTests
 		calls.Clear();
 		try
 		{
-			Module1.ajr = Module1.ajy = true;
+			Module1.perProcessInitialized = Module1.nativeInitialized = true;
 			Module1.__scrt_current_native_startup_state = __scrt_native_startup_state.initialized;
 			Module1.__onexitbegin_m = list;
 			Module1.__onexitend_m = list + 2;
 			Assert.Equal(0, Module1.UninitializeDefaultDomain(null));
 			Assert.Equal(new[] { 2, 1 }, calls);
 			Assert.True(Module1.__onexitbegin_m == null);
-			Assert.False(Module1.ajr || Module1.ajy);
+			Assert.False(Module1.perProcessInitialized || Module1.nativeInitialized);
 			Assert.Equal(__scrt_native_startup_state.initialized, Module1.__scrt_current_native_startup_state);
 		}
 		finally
 		{
-			Module1.ajr = Module1.ajy = false;
+			Module1.perProcessInitialized = Module1.nativeInitialized = false;
 			Module1.__scrt_current_native_startup_state = __scrt_native_startup_state.uninitialized;
 			Module1.__onexitbegin_m = Module1.__onexitend_m = null;
 			Marshal.FreeHGlobal((IntPtr)list);

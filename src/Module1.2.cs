@@ -630,7 +630,7 @@ internal partial class Module1
 
 	internal unsafe static void Destroy(std.pg* b)
 	{
-		awi(b);
+		ReleaseStorage(b);
 	}
 
 	internal unsafe static std.pg* Construct(std.pg* b)
@@ -677,7 +677,7 @@ internal partial class Module1
 
 	internal unsafe static void Destroy(std.pj* b)
 	{
-		awn(b);
+		ReleaseStorage(b);
 	}
 
 	internal unsafe static std.pj* Construct(std.pj* b)
@@ -895,17 +895,17 @@ internal partial class Module1
 	{
 		int num = *(int*)b;
 		// The index is checked against the element count (end minus start, over 28). An index
-		// equal to the size or larger goes to axy.
+		// equal to the size or larger goes to ThrowInvalidSubscript.
 		if ((uint)(*(int*)((nint)b + 4) - num) / 28u <= _Pos)
 		{
-			axy();
+			ThrowInvalidSubscript();
 		}
 		return (Utils.WString*)(num + (int)_Pos * 28);
 	}
 
 	internal unsafe static void PushBack(std.pg* b, Utils.WString* _Val)
 	{
-		axu(b, _Val);
+		AppendCopy(b, _Val);
 	}
 
 	internal unsafe static uint* Min(uint* _Left, uint* _Right)
@@ -992,7 +992,7 @@ internal partial class Module1
 		// The count is checked before multiplying by 28, so _Count * 28 cannot wrap in 32 bits.
 		if (_Count > 153391689)
 		{
-			axo();
+			ThrowVectorTooLong();
 		}
 		// Requests of 4096 bytes or more take the aligned path, and a zero-byte request returns
 		// null without allocating.
@@ -1052,7 +1052,7 @@ internal partial class Module1
 		// this catches the overflow before anything is allocated.
 		if (num <= _Bytes)
 		{
-			axo();
+			ThrowVectorTooLong();
 		}
 		uint num2 = (uint)@new(num);
 		if (num2 != 0)
@@ -1072,7 +1072,7 @@ internal partial class Module1
 	{
 		if (_Count > 153391689)
 		{
-			axo();
+			ThrowVectorTooLong();
 		}
 		return _Count * 28;
 	}
@@ -1126,7 +1126,7 @@ internal partial class Module1
 
 	internal static string GetVersionString()
 	{
-		return ayz(1.9f, 0);
+		return FormatVersion(1.9f, 0);
 	}
 
 	internal static void LoadMenuImage(string filename, ToolStripMenuItem item, ImageList list)

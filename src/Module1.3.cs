@@ -6,7 +6,7 @@ internal partial class Module1
 	/// <summary>
 	/// The version with two decimals, such as "1.90", and " Beta N" after it for a beta above 0.
 	/// </summary>
-	internal static string ayz(float version, int beta)
+	internal static string FormatVersion(float version, int beta)
 	{
 		string text = version.ToString("0.00", CultureInfo.InvariantCulture);
 		if (beta > 0)
@@ -16,12 +16,12 @@ internal partial class Module1
 		return text;
 	}
 
-	internal static void axo()
+	internal static void ThrowVectorTooLong()
 	{
 		throw new InvalidOperationException("vector too long");
 	}
 
-	internal static void axy()
+	internal static void ThrowInvalidSubscript()
 	{
 		throw new IndexOutOfRangeException("invalid vector subscript");
 	}
@@ -30,7 +30,7 @@ internal partial class Module1
 	/// Appends a copy of _Val. When the storage is full, a larger block is taken, _Val and then
 	/// the old elements are copied into it, and the old elements and block are released.
 	/// </summary>
-	internal unsafe static void axu(std.pg* b, Utils.WString* _Val)
+	internal unsafe static void AppendCopy(std.pg* b, Utils.WString* _Val)
 	{
 		uint size = Size(b);
 		if (*(int*)((nint)b + 4) != *(int*)((nint)b + 8))
@@ -41,45 +41,45 @@ internal partial class Module1
 		}
 		if (size == MaxSize(b))
 		{
-			axo();
+			ThrowVectorTooLong();
 		}
 		uint capacity = CalculateGrowth(b, size + 1);
-		int ptr = (int)Allocate(GetAlloc(b), capacity);
-		CopyConstruct((Utils.WString*)(ptr + (int)size * 28), _Val);
+		int storage = (int)Allocate(GetAlloc(b), capacity);
+		CopyConstruct((Utils.WString*)(storage + (int)size * 28), _Val);
 		for (uint i = 0; i < size; i++)
 		{
-			CopyConstruct((Utils.WString*)(ptr + (int)i * 28), Index(b, i));
+			CopyConstruct((Utils.WString*)(storage + (int)i * 28), Index(b, i));
 		}
-		awi(b);
-		*(int*)b = ptr;
-		*(int*)((nint)b + 4) = ptr + (int)(size + 1) * 28;
-		*(int*)((nint)b + 8) = ptr + (int)capacity * 28;
+		ReleaseStorage(b);
+		*(int*)b = storage;
+		*(int*)((nint)b + 4) = storage + (int)(size + 1) * 28;
+		*(int*)((nint)b + 8) = storage + (int)capacity * 28;
 	}
 
 	/// <summary>
 	/// Destroys every element, frees the storage and leaves the vector empty.
 	/// </summary>
-	internal unsafe static void awi(std.pg* b)
+	internal unsafe static void ReleaseStorage(std.pg* b)
 	{
-		int num = *(int*)b;
-		if (num != 0)
+		int first = *(int*)b;
+		if (first != 0)
 		{
 			uint size = Size(b);
 			for (uint i = 0; i < size; i++)
 			{
 				bby(Index(b, i));
 			}
-			Deallocate((void*)num, Capacity(b) * 28);
+			Deallocate((void*)first, Capacity(b) * 28);
 		}
 		Construct(b);
 	}
 
-	internal unsafe static void awn(std.pj* b)
+	internal unsafe static void ReleaseStorage(std.pj* b)
 	{
-		int num = *(int*)b;
-		if (num != 0)
+		int first = *(int*)b;
+		if (first != 0)
 		{
-			Deallocate((void*)num, (uint)(*(int*)((nint)b + 8) - num));
+			Deallocate((void*)first, (uint)(*(int*)((nint)b + 8) - first));
 		}
 		Construct(b);
 	}
@@ -89,11 +89,11 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void __ehvec_dtor(void* ptr, uint size, uint count, delegate*<void*, void> destructor)
 	{
-		byte* ptr2 = (byte*)ptr + size * count;
+		byte* element = (byte*)ptr + size * count;
 		while (count-- != 0)
 		{
-			ptr2 -= size;
-			destructor(ptr2);
+			element -= size;
+			destructor(element);
 		}
 	}
 

@@ -12,7 +12,7 @@ public class ModuleTests
 		Assert.EndsWith(" Advanced", advanced);
 		Assert.Equal(lite.Substring(0, lite.Length - 4), advanced.Substring(0, advanced.Length - 8));
 		Assert.Equal("1.90", Module1.GetVersionString());
-		Assert.Equal("2.05 Beta 3", Module1.ayz(2.05f, 3));
+		Assert.Equal("2.05 Beta 3", Module1.FormatVersion(2.05f, 3));
 	}
 
 	[Fact]

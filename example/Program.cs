@@ -17,9 +17,9 @@ internal static class Program
 		Utils.WString str;
 		fixed (char* text = "Native string")
 		{
-			Module1.bcf(&str, text);
+			Module1.ConstructWString(&str, text);
 		}
 		Console.WriteLine(Module1._US(&str));
-		Module1.bby(&str);
+		Module1.DestroyWString(&str);
 	}
 }

@@ -222,7 +222,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static string _US(Utils.WString* str)
 	{
-		return new string(bcb((std.dx*)((nint)str + 4)));
+		return new string(CStr((std.dx*)((nint)str + 4)));
 	}
 
 	internal unsafe static void Destroy(mh* b, [MarshalAs(UnmanagedType.U1)] bool deletedata)
@@ -267,7 +267,7 @@ internal partial class Module1
 					int num = *(int*)ptr;
 					if (num != 0)
 					{
-						bcc((SPK.SCommandSlot*)num);
+						DestroyCommandSlot((SPK.SCommandSlot*)num);
 						delete((void*)((nint)num), 120u);
 					}
 				}
@@ -287,7 +287,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void* ScalarDelete(SPK.SCommandSlot* b, uint A_0)
 	{
-		bcc(b);
+		DestroyCommandSlot(b);
 		if ((A_0 & 1) != 0)
 		{
 			delete((void*)b, 120u);
@@ -311,7 +311,7 @@ internal partial class Module1
 
 	internal unsafe static void* ScalarDelete(Utils.WStringList* b, uint A_0)
 	{
-		bdu(b);
+		DestroyWStringList(b);
 		if ((A_0 & 1) != 0)
 		{
 			delete((void*)b, 4u);
@@ -495,7 +495,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Works like the command-slot Clear, except that payloads are 104-byte ware entries destroyed
-	/// with bel.
+	/// with DestroyWareEntry.
 	/// </summary>
 	internal unsafe static void Clear(nr* b, [MarshalAs(UnmanagedType.U1)] bool deletedata)
 	{
@@ -511,7 +511,7 @@ internal partial class Module1
 					int num = *(int*)ptr;
 					if (num != 0)
 					{
-						bel((SPK.SWareEntry*)num);
+						DestroyWareEntry((SPK.SWareEntry*)num);
 						delete((void*)((nint)num), 104u);
 					}
 				}
@@ -527,7 +527,7 @@ internal partial class Module1
 
 	internal unsafe static void* ScalarDelete(SPK.SWareEntry* b, uint A_0)
 	{
-		bel(b);
+		DestroyWareEntry(b);
 		if ((A_0 & 1) != 0)
 		{
 			delete((void*)b, 104u);

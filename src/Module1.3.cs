@@ -67,7 +67,7 @@ internal partial class Module1
 			uint size = Size(b);
 			for (uint i = 0; i < size; i++)
 			{
-				bby(Index(b, i));
+				DestroyWString(Index(b, i));
 			}
 			Deallocate((void*)first, Capacity(b) * 28);
 		}
@@ -102,7 +102,7 @@ internal partial class Module1
 	/// </summary>
 	private unsafe static void CopyConstruct(Utils.WString* _Dest, Utils.WString* _Src)
 	{
-		bcf(_Dest, bcb((std.dx*)((nint)_Src + 4)));
+		ConstructWString(_Dest, CStr((std.dx*)((nint)_Src + 4)));
 	}
 
 	/// <summary>

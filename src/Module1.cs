@@ -164,7 +164,7 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
-	internal static extern unsafe void bby(Utils.WString* p0);
+	internal static extern unsafe void DestroyWString(Utils.WString* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -192,12 +192,12 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
-	internal static extern unsafe char* bcb(std.dx* p0);
+	internal static extern unsafe char* CStr(std.dx* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void bcc(SPK.SCommandSlot* p0);
+	internal static extern unsafe void DestroyCommandSlot(SPK.SCommandSlot* p0);
 
 	/// <summary>
 	/// MarshalAs U1 reads a one-byte native bool. Without it the marshaller would read a four-byte
@@ -219,7 +219,7 @@ internal partial class Module1
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe Utils.WString* bcf(Utils.WString* p0, char* p1);
+	internal static extern unsafe Utils.WString* ConstructWString(Utils.WString* p0, char* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -418,12 +418,12 @@ internal partial class Module1
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal static extern unsafe Utils.WString* bcf(Utils.WString* p0, Utils.WString* p1);
+	internal static extern unsafe Utils.WString* ConstructWString(Utils.WString* p0, Utils.WString* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe Utils.WString* bcf(Utils.WString* p0, std.dx* p1);
+	internal static extern unsafe Utils.WString* ConstructWString(Utils.WString* p0, std.dx* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -484,7 +484,7 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal static extern unsafe void bdu(Utils.WStringList* p0);
+	internal static extern unsafe void DestroyWStringList(Utils.WStringList* p0);
 
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -586,7 +586,7 @@ internal partial class Module1
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void bel(SPK.SWareEntry* p0);
+	internal static extern unsafe void DestroyWareEntry(SPK.SWareEntry* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
@@ -1520,7 +1520,7 @@ internal partial class Module1
 	internal static extern void bkn();
 
 	/// <summary>
-	/// This is the fourth overload of bcf. The overloads differ only in the type of the second
+	/// This is the fourth overload of ConstructWString. The overloads differ only in the type of the second
 	/// argument: char*, WString* or std.dx*, or no second argument at all. Which native function
 	/// runs is fixed at compile time by the argument types, and a bare null second argument is
 	/// ambiguous.
@@ -1528,7 +1528,7 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
-	internal static extern unsafe Utils.WString* bcf(Utils.WString* p0);
+	internal static extern unsafe Utils.WString* ConstructWString(Utils.WString* p0);
 
 	/// <summary>
 	/// p1 is pushed as a 4-byte float and is not promoted to double, because the call has a fixed

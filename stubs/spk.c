@@ -104,7 +104,7 @@ int spk_live_blocks(void)
 }
 
 /* Utils::WString from UTF-16 text; every overload of the constructor binds here. */
-void *bcf(void *str, const uint16_t *text)
+void *ConstructWString(void *str, const uint16_t *text)
 {
 	size_t length = 0;
 	while (text[length])
@@ -117,29 +117,29 @@ void *bcf(void *str, const uint16_t *text)
 }
 
 /* The text of the string part that starts 4 bytes into a WString. */
-const uint16_t *bcb(void *str)
+const uint16_t *CStr(void *str)
 {
 	return (const uint16_t *)(uintptr_t)*(uint32_t *)str;
 }
 
-void bby(void *str)
+void DestroyWString(void *str)
 {
 	delete((void *)(uintptr_t)*(uint32_t *)((unsigned char *)str + 4), 0);
 	memset(str, 0, 28);
 }
 
 /* The command slot, ware entry and string list hold nothing of this stand-in's. */
-void bcc(void *slot)
+void DestroyCommandSlot(void *slot)
 {
 	memset(slot, 0, 120);
 }
 
-void bel(void *entry)
+void DestroyWareEntry(void *entry)
 {
 	memset(entry, 0, 104);
 }
 
-void bdu(void *list)
+void DestroyWStringList(void *list)
 {
 	memset(list, 0, 4);
 }

@@ -15,7 +15,7 @@ public unsafe class NativeTests
 	{
 		fixed (char* chars = text)
 		{
-			Module1.bcf(str, chars);
+			Module1.ConstructWString(str, chars);
 		}
 	}
 
@@ -45,10 +45,10 @@ public unsafe class NativeTests
 		Utils.WString str;
 		Make(&str, "Grüße, ünïcødé ✓");
 		Assert.Equal("Grüße, ünïcødé ✓", Module1._US(&str));
-		Module1.bby(&str);
+		Module1.DestroyWString(&str);
 		Make(&str, "");
 		Assert.Equal("", Module1._US(&str));
-		Module1.bby(&str);
+		Module1.DestroyWString(&str);
 	}
 
 	[Fact]
@@ -101,7 +101,7 @@ public unsafe class NativeTests
 		{
 			Make(&str, "item " + i);
 			Module1.PushBack(&vector, &str);
-			Module1.bby(&str);
+			Module1.DestroyWString(&str);
 		}
 		Assert.Equal(5u, Module1.Size(&vector));
 		Assert.Equal(6u, Module1.Capacity(&vector));
@@ -128,7 +128,7 @@ public unsafe class NativeTests
 		{
 			Module1.PushBack(&vector, &str);
 		}
-		Module1.bby(&str);
+		Module1.DestroyWString(&str);
 		Assert.True(Module1.Capacity(&vector) * 28 >= 4096);
 		Assert.Equal(0, *(int*)&vector % 32);
 		Module1.Destroy(&vector);

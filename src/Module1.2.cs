@@ -21,174 +21,174 @@ internal partial class Module1
 		return *(hh**)((nint)b + 4);
 	}
 
-	internal unsafe static SMultiSpkFile* GetData(hi* b)
+	internal unsafe static SMultiSpkFile* GetData(MultiSpkFileNode* b)
 	{
 		return *(SMultiSpkFile**)b;
 	}
 
-	internal unsafe static hi* GetNext(hi* b)
+	internal unsafe static MultiSpkFileNode* GetNext(MultiSpkFileNode* b)
 	{
-		return *(hi**)((nint)b + 4);
+		return *(MultiSpkFileNode**)((nint)b + 4);
 	}
 
-	internal unsafe static SWeaponGroup* GetData(hj* b)
+	internal unsafe static SWeaponGroup* GetData(WeaponGroupNode* b)
 	{
 		return *(SWeaponGroup**)b;
 	}
 
-	internal unsafe static hj* GetNext(hj* b)
+	internal unsafe static WeaponGroupNode* GetNext(WeaponGroupNode* b)
 	{
-		return *(hj**)((nint)b + 4);
+		return *(WeaponGroupNode**)((nint)b + 4);
 	}
 
-	internal unsafe static STurretEntry* GetData(hk* b)
+	internal unsafe static STurretEntry* GetData(TurretEntryNode* b)
 	{
 		return *(STurretEntry**)b;
 	}
 
-	internal unsafe static hk* GetNext(hk* b)
+	internal unsafe static TurretEntryNode* GetNext(TurretEntryNode* b)
 	{
-		return *(hk**)((nint)b + 4);
+		return *(TurretEntryNode**)((nint)b + 4);
 	}
 
-	internal unsafe static SGunGroup* GetData(hl* b)
+	internal unsafe static SGunGroup* GetData(GunGroupNode* b)
 	{
 		return *(SGunGroup**)b;
 	}
 
-	internal unsafe static hl* GetNext(hl* b)
+	internal unsafe static GunGroupNode* GetNext(GunGroupNode* b)
 	{
-		return *(hl**)((nint)b + 4);
+		return *(GunGroupNode**)((nint)b + 4);
 	}
 
-	internal unsafe static SWeaponMask* GetData(hm* b)
+	internal unsafe static SWeaponMask* GetData(WeaponMaskNode* b)
 	{
 		return *(SWeaponMask**)b;
 	}
 
-	internal unsafe static hm* GetNext(hm* b)
+	internal unsafe static WeaponMaskNode* GetNext(WeaponMaskNode* b)
 	{
-		return *(hm**)((nint)b + 4);
+		return *(WeaponMaskNode**)((nint)b + 4);
 	}
 
-	internal unsafe static SCockpit* GetData(hn* b)
+	internal unsafe static SCockpit* GetData(CockpitNode* b)
 	{
 		return *(SCockpit**)b;
 	}
 
-	internal unsafe static hn* GetNext(hn* b)
+	internal unsafe static CockpitNode* GetNext(CockpitNode* b)
 	{
-		return *(hn**)((nint)b + 4);
+		return *(CockpitNode**)((nint)b + 4);
 	}
 
-	internal unsafe static SComponent* GetData(ho* b)
+	internal unsafe static SComponent* GetData(ComponentNode* b)
 	{
 		return *(SComponent**)b;
 	}
 
-	internal unsafe static ho* GetNext(ho* b)
+	internal unsafe static ComponentNode* GetNext(ComponentNode* b)
 	{
-		return *(ho**)((nint)b + 4);
+		return *(ComponentNode**)((nint)b + 4);
 	}
 
-	internal unsafe static SDummy* GetData(hp* b)
+	internal unsafe static SDummy* GetData(DummyNode* b)
 	{
 		return *(SDummy**)b;
 	}
 
-	internal unsafe static hp* GetNext(hp* b)
+	internal unsafe static DummyNode* GetNext(DummyNode* b)
 	{
-		return *(hp**)((nint)b + 4);
+		return *(DummyNode**)((nint)b + 4);
 	}
 
-	internal unsafe static int* GetData(hq* b)
+	internal unsafe static int* GetData(IntNode* b)
 	{
 		return *(int**)b;
 	}
 
-	internal unsafe static hq* GetNext(hq* b)
+	internal unsafe static IntNode* GetNext(IntNode* b)
 	{
-		return *(hq**)((nint)b + 4);
+		return *(IntNode**)((nint)b + 4);
 	}
 
-	internal unsafe static SGameExeVersion* GetData(hr* b)
+	internal unsafe static SGameExeVersion* GetData(GameExeVersionNode* b)
 	{
 		return *(SGameExeVersion**)b;
 	}
 
-	internal unsafe static hr* GetNext(hr* b)
+	internal unsafe static GameExeVersionNode* GetNext(GameExeVersionNode* b)
 	{
-		return *(hr**)((nint)b + 4);
+		return *(GameExeVersionNode**)((nint)b + 4);
 	}
 
-	internal unsafe static SGameExe* GetData(hs* b)
+	internal unsafe static SGameExe* GetData(GameExeNode* b)
 	{
 		return *(SGameExe**)b;
 	}
 
-	internal unsafe static hs* GetNext(hs* b)
+	internal unsafe static GameExeNode* GetNext(GameExeNode* b)
 	{
-		return *(hs**)((nint)b + 4);
+		return *(GameExeNode**)((nint)b + 4);
 	}
 
-	internal unsafe static SPK.SGameWare* GetData(ht* b)
+	internal unsafe static SPK.SGameWare* GetData(GameWareNode* b)
 	{
 		return *(SPK.SGameWare**)b;
 	}
 
-	internal unsafe static ht* GetNext(ht* b)
+	internal unsafe static GameWareNode* GetNext(GameWareNode* b)
 	{
-		return *(ht**)((nint)b + 4);
+		return *(GameWareNode**)((nint)b + 4);
 	}
 
-	internal unsafe static SPK.SGameShip* GetData(hu* b)
+	internal unsafe static SPK.SGameShip* GetData(GameShipNode* b)
 	{
 		return *(SPK.SGameShip**)b;
 	}
 
-	internal unsafe static hu* GetNext(hu* b)
+	internal unsafe static GameShipNode* GetNext(GameShipNode* b)
 	{
-		return *(hu**)((nint)b + 4);
+		return *(GameShipNode**)((nint)b + 4);
 	}
 
-	internal unsafe static SPK.SWarePriceOverride* GetData(hv* b)
+	internal unsafe static SPK.SWarePriceOverride* GetData(WarePriceOverrideNode* b)
 	{
 		return *(SPK.SWarePriceOverride**)b;
 	}
 
-	internal unsafe static hv* GetNext(hv* b)
+	internal unsafe static WarePriceOverrideNode* GetNext(WarePriceOverrideNode* b)
 	{
-		return *(hv**)((nint)b + 4);
+		return *(WarePriceOverrideNode**)((nint)b + 4);
 	}
 
-	internal unsafe static SPK.SAvailablePackage* GetData(hw* b)
+	internal unsafe static SPK.SAvailablePackage* GetData(AvailablePackageNode* b)
 	{
 		return *(SPK.SAvailablePackage**)b;
 	}
 
-	internal unsafe static hw* GetNext(hw* b)
+	internal unsafe static AvailablePackageNode* GetNext(AvailablePackageNode* b)
 	{
-		return *(hw**)((nint)b + 4);
+		return *(AvailablePackageNode**)((nint)b + 4);
 	}
 
-	internal unsafe static SDiffEntry* GetData(hx* b)
+	internal unsafe static SDiffEntry* GetData(DiffEntryNode* b)
 	{
 		return *(SDiffEntry**)b;
 	}
 
-	internal unsafe static hx* GetNext(hx* b)
+	internal unsafe static DiffEntryNode* GetNext(DiffEntryNode* b)
 	{
-		return *(hx**)((nint)b + 4);
+		return *(DiffEntryNode**)((nint)b + 4);
 	}
 
-	internal unsafe static SDiffFile* GetData(hy* b)
+	internal unsafe static SDiffFile* GetData(DiffFileNode* b)
 	{
 		return *(SDiffFile**)b;
 	}
 
-	internal unsafe static hy* GetNext(hy* b)
+	internal unsafe static DiffFileNode* GetNext(DiffFileNode* b)
 	{
-		return *(hy**)((nint)b + 4);
+		return *(DiffFileNode**)((nint)b + 4);
 	}
 
 	[SpecialName]
@@ -222,15 +222,15 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static string _US(Utils.WString* str)
 	{
-		return new string(CStr((std.dx*)((nint)str + 4)));
+		return new string(CStr((std.wstring*)((nint)str + 4)));
 	}
 
-	internal unsafe static void Destroy(mh* b, [MarshalAs(UnmanagedType.U1)] bool deletedata)
+	internal unsafe static void Destroy(CommandSlotList* b, [MarshalAs(UnmanagedType.U1)] bool deletedata)
 	{
 		Clear(b, deletedata);
 	}
 
-	internal unsafe static SPK.SCommandSlot* GetData(mi* b)
+	internal unsafe static SPK.SCommandSlot* GetData(CommandSlotNode* b)
 	{
 		return *(SPK.SCommandSlot**)b;
 	}
@@ -239,10 +239,10 @@ internal partial class Module1
 	/// Resets the iteration cursor at offset 16 to the head and clears the flag at offset 24. The
 	/// same layout is used for every list type here.
 	/// </summary>
-	internal unsafe static mi* First(mh* b)
+	internal unsafe static CommandSlotNode* First(CommandSlotList* b)
 	{
-		mi* ptr = *(mi**)((nint)b + 12);
-		*(mi**)((nint)b + 16) = ptr;
+		CommandSlotNode* ptr = *(CommandSlotNode**)((nint)b + 12);
+		*(CommandSlotNode**)((nint)b + 16) = ptr;
 		*(sbyte*)((nint)b + 24) = 0;
 		return ptr;
 	}
@@ -252,16 +252,16 @@ internal partial class Module1
 	/// it also destroys and frees each nonzero 120-byte payload. Afterwards the head, offset 8 and
 	/// the count at offset 4 are zeroed so the list reads as empty.
 	/// </summary>
-	internal unsafe static void Clear(mh* b, [MarshalAs(UnmanagedType.U1)] bool deletedata)
+	internal unsafe static void Clear(CommandSlotList* b, [MarshalAs(UnmanagedType.U1)] bool deletedata)
 	{
-		mi* ptr = *(mi**)((nint)b + 12);
+		CommandSlotNode* ptr = *(CommandSlotNode**)((nint)b + 12);
 		if (ptr != null)
 		{
 			do
 			{
 				// The next pointer is read before the node is freed, because the node's memory
 				// cannot be read after delete.
-				mi* ptr2 = *(mi**)((nint)ptr + 4);
+				CommandSlotNode* ptr2 = *(CommandSlotNode**)((nint)ptr + 4);
 				if (deletedata)
 				{
 					int num = *(int*)ptr;
@@ -295,9 +295,9 @@ internal partial class Module1
 		return (void*)b;
 	}
 
-	internal unsafe static mi* GetNext(mi* b)
+	internal unsafe static CommandSlotNode* GetNext(CommandSlotNode* b)
 	{
-		return *(mi**)((nint)b + 4);
+		return *(CommandSlotNode**)((nint)b + 4);
 	}
 
 	internal unsafe static void* @new(uint __unnamed000, void* _Where, d.__clr_placement_new_t __unnamed002)
@@ -451,7 +451,7 @@ internal partial class Module1
 		return text;
 	}
 
-	internal unsafe static int GetSize(ff* b)
+	internal unsafe static int GetSize(AvailablePackageList* b)
 	{
 		return *(int*)((nint)b + 4);
 	}
@@ -465,30 +465,30 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static SPK.SWareEntry* GetData(ns* b)
+	internal unsafe static SPK.SWareEntry* GetData(WareEntryNode* b)
 	{
 		return *(SPK.SWareEntry**)b;
 	}
 
-	internal unsafe static ns* GetNext(ns* b)
+	internal unsafe static WareEntryNode* GetNext(WareEntryNode* b)
 	{
-		return *(ns**)((nint)b + 4);
+		return *(WareEntryNode**)((nint)b + 4);
 	}
 
-	internal unsafe static ns* GetHead(nr* b)
+	internal unsafe static WareEntryNode* GetHead(WareEntryList* b)
 	{
-		return *(ns**)((nint)b + 12);
+		return *(WareEntryNode**)((nint)b + 12);
 	}
 
-	internal unsafe static void Destroy(nr* b, [MarshalAs(UnmanagedType.U1)] bool deletedata)
+	internal unsafe static void Destroy(WareEntryList* b, [MarshalAs(UnmanagedType.U1)] bool deletedata)
 	{
 		Clear(b, deletedata);
 	}
 
-	internal unsafe static ns* First(nr* b)
+	internal unsafe static WareEntryNode* First(WareEntryList* b)
 	{
-		ns* ptr = *(ns**)((nint)b + 12);
-		*(ns**)((nint)b + 16) = ptr;
+		WareEntryNode* ptr = *(WareEntryNode**)((nint)b + 12);
+		*(WareEntryNode**)((nint)b + 16) = ptr;
 		*(sbyte*)((nint)b + 24) = 0;
 		return ptr;
 	}
@@ -497,15 +497,15 @@ internal partial class Module1
 	/// Works like the command-slot Clear, except that payloads are 104-byte ware entries destroyed
 	/// with DestroyWareEntry.
 	/// </summary>
-	internal unsafe static void Clear(nr* b, [MarshalAs(UnmanagedType.U1)] bool deletedata)
+	internal unsafe static void Clear(WareEntryList* b, [MarshalAs(UnmanagedType.U1)] bool deletedata)
 	{
-		ns* ptr = *(ns**)((nint)b + 12);
+		WareEntryNode* ptr = *(WareEntryNode**)((nint)b + 12);
 		if (ptr != null)
 		{
 			do
 			{
 				// The next pointer is read before this node is freed.
-				ns* ptr2 = *(ns**)((nint)ptr + 4);
+				WareEntryNode* ptr2 = *(WareEntryNode**)((nint)ptr + 4);
 				if (deletedata)
 				{
 					int num = *(int*)ptr;
@@ -617,23 +617,23 @@ internal partial class Module1
 	/// <summary>
 	/// Index does no bounds check, unlike At. _Pos must be below Size.
 	/// </summary>
-	internal unsafe static Utils.WString* Index(std.pg* b, uint _Pos)
+	internal unsafe static Utils.WString* Index(std.WStringVector* b, uint _Pos)
 	{
 		return (Utils.WString*)(*(int*)b + (int)_Pos * 28);
 	}
 
-	internal unsafe static uint Size(std.pg* b)
+	internal unsafe static uint Size(std.WStringVector* b)
 	{
 		// Elements are 28 bytes wide. Example: begin 1000 and end 1084 gives 84 / 28 = 3 elements.
 		return (uint)(*(int*)((nint)b + 4) - *(int*)b) / 28u;
 	}
 
-	internal unsafe static void Destroy(std.pg* b)
+	internal unsafe static void Destroy(std.WStringVector* b)
 	{
 		ReleaseStorage(b);
 	}
 
-	internal unsafe static std.pg* Construct(std.pg* b)
+	internal unsafe static std.WStringVector* Construct(std.WStringVector* b)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = 0;
@@ -652,35 +652,35 @@ internal partial class Module1
 		return *(int*)b != *(int*)_Right;
 	}
 
-	internal unsafe static SPK.SAvailablePackage** FirstPointer(std.pj* b)
+	internal unsafe static SPK.SAvailablePackage** FirstPointer(std.AvailablePackageVector* b)
 	{
 		return *(SPK.SAvailablePackage***)b;
 	}
 
-	internal unsafe static uint Size(std.pj* b)
+	internal unsafe static uint Size(std.AvailablePackageVector* b)
 	{
 		// Each element is one 4-byte pointer, so the byte span shifted right by 2 is the count.
 		return (uint)(*(int*)((nint)b + 4) - *(int*)b) >> 2;
 	}
 
-	internal unsafe static std.ph* End(std.pj* b, std.ph* e)
+	internal unsafe static std.ph* End(std.AvailablePackageVector* b, std.ph* e)
 	{
 		*(int*)e = *(int*)((nint)b + 4);
 		return e;
 	}
 
-	internal unsafe static std.ph* Begin(std.pj* b, std.ph* e)
+	internal unsafe static std.ph* Begin(std.AvailablePackageVector* b, std.ph* e)
 	{
 		*(int*)e = *(int*)b;
 		return e;
 	}
 
-	internal unsafe static void Destroy(std.pj* b)
+	internal unsafe static void Destroy(std.AvailablePackageVector* b)
 	{
 		ReleaseStorage(b);
 	}
 
-	internal unsafe static std.pj* Construct(std.pj* b)
+	internal unsafe static std.AvailablePackageVector* Construct(std.AvailablePackageVector* b)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = 0;
@@ -717,36 +717,36 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static hw* First(ff* b)
+	internal unsafe static AvailablePackageNode* First(AvailablePackageList* b)
 	{
-		hw* ptr = *(hw**)((nint)b + 12);
-		*(hw**)((nint)b + 16) = ptr;
+		AvailablePackageNode* ptr = *(AvailablePackageNode**)((nint)b + 12);
+		*(AvailablePackageNode**)((nint)b + 16) = ptr;
 		*(sbyte*)((nint)b + 24) = 0;
 		return ptr;
 	}
 
-	internal unsafe static std.pk* GetAllocator(std.pg* b)
+	internal unsafe static std.WStringAllocator* GetAllocator(std.WStringVector* b)
 	{
-		return (std.pk*)b;
+		return (std.WStringAllocator*)b;
 	}
 
 	internal unsafe static void Compat(std.pi* b, std.pi* _Right)
 	{
 	}
 
-	internal unsafe static std.pl* GetAllocator(std.pj* b)
+	internal unsafe static std.AvailablePackageAllocator* GetAllocator(std.AvailablePackageVector* b)
 	{
-		return (std.pl*)b;
+		return (std.AvailablePackageAllocator*)b;
 	}
 
-	internal unsafe static std.pk* GetAllocator(std.pm* b)
+	internal unsafe static std.WStringAllocator* GetAllocator(std.pm* b)
 	{
-		return (std.pk*)b;
+		return (std.WStringAllocator*)b;
 	}
 
-	internal unsafe static std.pl* GetAllocator(std.pn* b)
+	internal unsafe static std.AvailablePackageAllocator* GetAllocator(std.pn* b)
 	{
-		return (std.pl*)b;
+		return (std.AvailablePackageAllocator*)b;
 	}
 
 	internal unsafe static std.pm* Construct(std.pm* b, std._Zero_then_variadic_args_t A_0)
@@ -770,7 +770,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static void DestroyRange(SPK.SAvailablePackage** _First, SPK.SAvailablePackage** _Last, std.pl* _Al)
+	internal unsafe static void DestroyRange(SPK.SAvailablePackage** _First, SPK.SAvailablePackage** _Last, std.AvailablePackageAllocator* _Al)
 	{
 	}
 
@@ -782,7 +782,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static std.pk* ConstructAllocator(std.pk* b)
+	internal unsafe static std.WStringAllocator* ConstructAllocator(std.WStringAllocator* b)
 	{
 		return b;
 	}
@@ -795,7 +795,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal unsafe static std.pl* ConstructAllocator(std.pl* b)
+	internal unsafe static std.AvailablePackageAllocator* ConstructAllocator(std.AvailablePackageAllocator* b)
 	{
 		return b;
 	}
@@ -891,7 +891,7 @@ internal partial class Module1
 		return @new(_Bytes);
 	}
 
-	internal unsafe static Utils.WString* At(std.pg* b, uint _Pos)
+	internal unsafe static Utils.WString* At(std.WStringVector* b, uint _Pos)
 	{
 		int num = *(int*)b;
 		// The index is checked against the element count (end minus start, over 28). An index
@@ -903,7 +903,7 @@ internal partial class Module1
 		return (Utils.WString*)(num + (int)_Pos * 28);
 	}
 
-	internal unsafe static void PushBack(std.pg* b, Utils.WString* _Val)
+	internal unsafe static void PushBack(std.WStringVector* b, Utils.WString* _Val)
 	{
 		AppendCopy(b, _Val);
 	}
@@ -922,7 +922,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void OrphanRange(std.pg* b, Utils.WString* A_0, Utils.WString* A_1)
+	internal unsafe static void OrphanRange(std.WStringVector* b, Utils.WString* A_0, Utils.WString* A_1)
 	{
 	}
 
@@ -957,7 +957,7 @@ internal partial class Module1
 	/// Capacity is measured from the buffer start (offset 0) to the end of storage (offset 8), in
 	/// 28-byte elements.
 	/// </summary>
-	internal unsafe static uint CalculateGrowth(std.pg* b, uint _Newsize)
+	internal unsafe static uint CalculateGrowth(std.WStringVector* b, uint _Newsize)
 	{
 		uint num = (uint)(*(int*)((nint)b + 8) - *(int*)b) / 28u;
 		uint num2 = num >> 1;
@@ -982,12 +982,12 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static uint MaxSize(std.pg* b)
+	internal unsafe static uint MaxSize(std.WStringVector* b)
 	{
 		return 153391689u;
 	}
 
-	internal unsafe static Utils.WString* Allocate(std.pk* b, uint _Count)
+	internal unsafe static Utils.WString* Allocate(std.WStringAllocator* b, uint _Count)
 	{
 		// The count is checked before multiplying by 28, so _Count * 28 cannot wrap in 32 bits.
 		if (_Count > 153391689)
@@ -1013,24 +1013,24 @@ internal partial class Module1
 		return (Utils.WString*)ptr;
 	}
 
-	internal unsafe static std.pk* GetAlloc(std.pg* b)
+	internal unsafe static std.WStringAllocator* GetAlloc(std.WStringVector* b)
 	{
-		return (std.pk*)b;
+		return (std.WStringAllocator*)b;
 	}
 
-	internal unsafe static uint Capacity(std.pg* b)
+	internal unsafe static uint Capacity(std.WStringVector* b)
 	{
 		return (uint)(*(int*)((nint)b + 8) - *(int*)b) / 28u;
 	}
 
-	internal unsafe static uint MaxSize(std.pk* A_0)
+	internal unsafe static uint MaxSize(std.WStringAllocator* A_0)
 	{
 		return 153391689u;
 	}
 
-	internal unsafe static std.pk* GetAlloc(std.pm* b)
+	internal unsafe static std.WStringAllocator* GetAlloc(std.pm* b)
 	{
-		return (std.pk*)b;
+		return (std.WStringAllocator*)b;
 	}
 
 	internal unsafe static void* VoidPointer(Utils.WString* _It)
@@ -1084,11 +1084,11 @@ internal partial class Module1
 		return ptr;
 	}
 
-	internal unsafe static std.rs* ConstructBackout(std.rs* b, Utils.WString* _Dest, std.pk* _Al_)
+	internal unsafe static std.rs* ConstructBackout(std.rs* b, Utils.WString* _Dest, std.WStringAllocator* _Al_)
 	{
 		*(Utils.WString**)b = _Dest;
 		*(Utils.WString**)((nint)b + 4) = _Dest;
-		*(std.pk**)((nint)b + 8) = _Al_;
+		*(std.WStringAllocator**)((nint)b + 8) = _Al_;
 		return b;
 	}
 

@@ -30,7 +30,7 @@ internal partial class Module1
 	/// Appends a copy of _Val. When the storage is full, a larger block is taken, _Val and then
 	/// the old elements are copied into it, and the old elements and block are released.
 	/// </summary>
-	internal unsafe static void AppendCopy(std.pg* b, Utils.WString* _Val)
+	internal unsafe static void AppendCopy(std.WStringVector* b, Utils.WString* _Val)
 	{
 		uint size = Size(b);
 		if (*(int*)((nint)b + 4) != *(int*)((nint)b + 8))
@@ -59,7 +59,7 @@ internal partial class Module1
 	/// <summary>
 	/// Destroys every element, frees the storage and leaves the vector empty.
 	/// </summary>
-	internal unsafe static void ReleaseStorage(std.pg* b)
+	internal unsafe static void ReleaseStorage(std.WStringVector* b)
 	{
 		int first = *(int*)b;
 		if (first != 0)
@@ -74,7 +74,7 @@ internal partial class Module1
 		Construct(b);
 	}
 
-	internal unsafe static void ReleaseStorage(std.pj* b)
+	internal unsafe static void ReleaseStorage(std.AvailablePackageVector* b)
 	{
 		int first = *(int*)b;
 		if (first != 0)
@@ -102,7 +102,7 @@ internal partial class Module1
 	/// </summary>
 	private unsafe static void CopyConstruct(Utils.WString* _Dest, Utils.WString* _Src)
 	{
-		ConstructWString(_Dest, CStr((std.dx*)((nint)_Src + 4)));
+		ConstructWString(_Dest, CStr((std.wstring*)((nint)_Src + 4)));
 	}
 
 	/// <summary>

@@ -192,7 +192,7 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
-	internal static extern unsafe char* CStr(std.dx* p0);
+	internal static extern unsafe char* CStr(std.wstring* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
@@ -208,13 +208,13 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static extern unsafe bool bcd(CPackages* p0, int p1, mh* p2);
+	internal static extern unsafe bool bcd(CPackages* p0, int p1, CommandSlotList* p2);
 
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static extern unsafe bool bce(CPackages* p0, int p1, mh* p2);
+	internal static extern unsafe bool bce(CPackages* p0, int p1, CommandSlotList* p2);
 
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -240,17 +240,17 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static extern unsafe bool bcj(std.dx* p0);
+	internal static extern unsafe bool bcj(std.wstring* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal static extern unsafe void bck(std.dx* p0);
+	internal static extern unsafe void bck(std.wstring* p0);
 
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal static extern unsafe std.dx* bcl(std.dx* p0, char* p1);
+	internal static extern unsafe std.wstring* bcl(std.wstring* p0, char* p1);
 
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -423,7 +423,7 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe Utils.WString* ConstructWString(Utils.WString* p0, std.dx* p1);
+	internal static extern unsafe Utils.WString* ConstructWString(Utils.WString* p0, std.wstring* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -550,7 +550,7 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
-	internal static extern unsafe ff* bef(CPackages* p0);
+	internal static extern unsafe AvailablePackageList* bef(CPackages* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
@@ -627,7 +627,7 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static extern unsafe bool bet(CPackages* p0, int p1, nr* p2);
+	internal static extern unsafe bool bet(CPackages* p0, int p1, WareEntryList* p2);
 
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
@@ -1260,7 +1260,7 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
-	internal static extern unsafe uint biu(CPackages* p0, CBaseFile* p1, std.pj* p2, [MarshalAs(UnmanagedType.U1)] bool p3, [MarshalAs(UnmanagedType.U1)] bool p4);
+	internal static extern unsafe uint biu(CPackages* p0, CBaseFile* p1, std.AvailablePackageVector* p2, [MarshalAs(UnmanagedType.U1)] bool p3, [MarshalAs(UnmanagedType.U1)] bool p4);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
@@ -1521,7 +1521,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// This is the fourth overload of ConstructWString. The overloads differ only in the type of the second
-	/// argument: char*, WString* or std.dx*, or no second argument at all. Which native function
+	/// argument: char*, WString* or std.wstring*, or no second argument at all. Which native function
 	/// runs is fixed at compile time by the argument types, and a bare null second argument is
 	/// ambiguous.
 	/// </summary>
@@ -1603,7 +1603,7 @@ internal partial class Module1
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe uint bkv(Utils.WString* p0, char* p1, std.pg* p2);
+	internal static extern unsafe uint bkv(Utils.WString* p0, char* p1, std.WStringVector* p2);
 
 	/// <summary>
 	/// This overload and the one above share a name, differ only in the type of p2, and have
@@ -1788,12 +1788,12 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal static extern unsafe uint bmc(std.dx* p0);
+	internal static extern unsafe uint bmc(std.wstring* p0);
 
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal static extern unsafe std.dx* bmd(std.dx* p0, uint p1, uint p2);
+	internal static extern unsafe std.wstring* bmd(std.wstring* p0, uint p1, uint p2);
 
 	/// <summary>
 	/// The size returned is the size of the buffer that the current native exception object needs.
@@ -1894,13 +1894,13 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe uint bmj(CFileIO* p0, std.pg* p1);
+	internal static extern unsafe uint bmj(CFileIO* p0, std.WStringVector* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static extern unsafe bool bmk(CFileIO* p0, std.pg* p1);
+	internal static extern unsafe bool bmk(CFileIO* p0, std.WStringVector* p1);
 
 	[DllImport("spk", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]

@@ -25,7 +25,7 @@ namespace std
 	{
 	}
 
-	internal struct dx
+	internal struct wstring
 	{
 	}
 
@@ -46,7 +46,7 @@ namespace std
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 12)]
-	internal struct pg
+	internal struct WStringVector
 	{
 	}
 
@@ -59,15 +59,15 @@ namespace std
 	}
 
 	[StructLayout(LayoutKind.Sequential, Size = 12)]
-	internal struct pj
+	internal struct AvailablePackageVector
 	{
 	}
 
-	internal struct pk
+	internal struct WStringAllocator
 	{
 	}
 
-	internal struct pl
+	internal struct AvailablePackageAllocator
 	{
 	}
 
@@ -294,87 +294,87 @@ internal struct hh
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 12)]
-internal struct hi
+internal struct MultiSpkFileNode
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 12)]
-internal struct hj
+internal struct WeaponGroupNode
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 12)]
-internal struct hk
+internal struct TurretEntryNode
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 12)]
-internal struct hl
+internal struct GunGroupNode
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 12)]
-internal struct hm
+internal struct WeaponMaskNode
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 12)]
-internal struct hn
+internal struct CockpitNode
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 12)]
-internal struct ho
+internal struct ComponentNode
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 12)]
-internal struct hp
+internal struct DummyNode
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 12)]
-internal struct hq
+internal struct IntNode
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 12)]
-internal struct hr
+internal struct GameExeVersionNode
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 12)]
-internal struct hs
+internal struct GameExeNode
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 12)]
-internal struct ht
+internal struct GameWareNode
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 12)]
-internal struct hu
+internal struct GameShipNode
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 12)]
-internal struct hv
+internal struct WarePriceOverrideNode
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 12)]
-internal struct hw
+internal struct AvailablePackageNode
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 12)]
-internal struct hx
+internal struct DiffEntryNode
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 12)]
-internal struct hy
+internal struct DiffFileNode
 {
 }
 
@@ -384,12 +384,12 @@ internal struct he
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 12)]
-internal struct mi
+internal struct CommandSlotNode
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 12)]
-internal struct ns
+internal struct WareEntryNode
 {
 }
 
@@ -402,15 +402,15 @@ internal struct eh
 {
 }
 
-internal struct mh
+internal struct CommandSlotList
 {
 }
 
-internal struct nr
+internal struct WareEntryList
 {
 }
 
-internal struct ff
+internal struct AvailablePackageList
 {
 }
 

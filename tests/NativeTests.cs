@@ -94,8 +94,8 @@ public unsafe class NativeTests
 	public void AWStringVectorGrowsAndIsDestroyed()
 	{
 		int live = spk_live_blocks();
-		std.pg vector;
-		std.pg* ptr = Module1.Construct(&vector);
+		std.WStringVector vector;
+		std.WStringVector* ptr = Module1.Construct(&vector);
 		Utils.WString str;
 		for (int i = 0; i < 5; i++)
 		{
@@ -120,7 +120,7 @@ public unsafe class NativeTests
 	public void AVectorPastTheAlignedSizeIsFreedAsItWasLaidOut()
 	{
 		int live = spk_live_blocks();
-		std.pg vector;
+		std.WStringVector vector;
 		Module1.Construct(&vector);
 		Utils.WString str;
 		Make(&str, "x");
@@ -141,13 +141,13 @@ public unsafe class NativeTests
 		int* header = stackalloc int[3];
 		header[0] = 0x1000;
 		header[2] = 0x1000 + 10 * 28;
-		Assert.Equal(15u, Module1.CalculateGrowth((std.pg*)header, 11u));
-		Assert.Equal(20u, Module1.CalculateGrowth((std.pg*)header, 20u));
+		Assert.Equal(15u, Module1.CalculateGrowth((std.WStringVector*)header, 11u));
+		Assert.Equal(20u, Module1.CalculateGrowth((std.WStringVector*)header, 20u));
 		header[2] = unchecked(0x1000 + 150000000 * 28);
-		Assert.Equal(Module1.MaxSize((std.pg*)header), Module1.CalculateGrowth((std.pg*)header, 150000001u));
+		Assert.Equal(Module1.MaxSize((std.WStringVector*)header), Module1.CalculateGrowth((std.WStringVector*)header, 150000001u));
 		Assert.Equal(153391689u * 28, Module1.GetSizeOfN(153391689u));
 		Assert.Throws<InvalidOperationException>(() => Module1.GetSizeOfN(153391690u));
-		Assert.Throws<InvalidOperationException>(() => (IntPtr)Module1.Allocate((std.pk*)header, 153391690u));
+		Assert.Throws<InvalidOperationException>(() => (IntPtr)Module1.Allocate((std.WStringAllocator*)header, 153391690u));
 	}
 
 	private static List<int> destroyed;

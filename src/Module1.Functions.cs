@@ -333,7 +333,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool NotEqual(std.nc* b, std.nc* _Right)
 	{
-		return (*(int*)b != *(int*)_Right) ? true : false;
+		return *(int*)b != *(int*)_Right;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1143,12 +1143,12 @@ internal partial class Module1
 					{
 						// The filename is also the key in the image list, and the image is then
 						// looked up again by that key.
-						list.Images.Add(filename, (Image)bitmap);
+						list.Images.Add(filename, bitmap);
 						item.Image = list.Images[list.Images.IndexOfKey(filename)];
 					}
 					else
 					{
-						item.Image = (Image)bitmap;
+						item.Image = bitmap;
 					}
 				}
 			}
@@ -1260,7 +1260,7 @@ internal partial class Module1
 		{
 			result = 0;
 		}
-		return (byte)result != 0;
+		return result != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]

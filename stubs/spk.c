@@ -1,7 +1,7 @@
 /*
  * Stand-in for the module's native half (libspk.so). The original native classes and C runtime
  * lived in the same image as Module1 and are gone; this small replacement gives only the entry
- * points that Module1's jobs call, so its "spk" imports bind under Mono.
+ * points that Module1 calls, so its "spk" imports bind under Mono.
  *
  * The managed side keeps native pointers in 32-bit ints, so every block of the module's heap
  * comes from one region mapped below 2 GiB. A WString is 28 bytes: its UTF-16 text lives in a
